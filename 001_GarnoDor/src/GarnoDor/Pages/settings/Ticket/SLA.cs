@@ -1,0 +1,53 @@
+namespace GarnoDor.Pages.settings.Ticket
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Threading.Tasks;
+    using Microsoft.AspNetCore.Components;
+    using Microsoft.AspNetCore.Components.Forms;
+    using Microsoft.AspNetCore.Components.Routing;
+    using Microsoft.AspNetCore.Components.Web;
+    using Microsoft.JSInterop;
+    using GarnoDor;
+    using GarnoDor.Shared;
+
+    [Microsoft.AspNetCore.Components.RouteAttribute("/SLA")]
+    public partial class SLA : Microsoft.AspNetCore.Components.ComponentBase
+    {
+        /// <summary>
+        /// List page for SLA rules; the rule table is drawn by a script into the List_SLA host, and
+        /// the markup itself holds no rows.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+        {
+            __builder.AddMarkupContent(0, "<div class=\"page-title d-flex flex-column justify-content-center flex-wrap me" +
+                    "-3 margin-top\"><ul class=\"breadcrumb text-muted fs-6 fw-semibold\"><li class=\"bre" +
+                    "adcrumb-item text-dark\"><a href=\"/\" class=\"text-muted text-color\">داشبورد</a></" +
+                    "li>\r\n        \r\n        \r\n        <li class=\"breadcrumb-item text-dark\">قوانین" +
+                    " SLA</li></ul></div>\r\n\r\n");
+            // The List_SLA id is how the list script finds its container, so it must match the
+            // script's lookup exactly.
+            __builder.AddMarkupContent(1, @"<div class=""d-flex flex-column-fluid"" style=""margin-top: 10px;""><div class=""container-fluid""><div class=""row""><div class=""col-lg-12""><div class=""card card-custom gutter-b example example-compact"" id=""Top"" style=""margin-top:0px;""><div class=""card-header""><h3 class=""card-title"">لیست قوانین SLA</h3>
+                        <div class=""card-toolbar""><div class=""example-tools justify-content-center""><div class=""example-tools justify-content-center""><div id=""Help""></div></div></div></div></div>
+
+                    <form class=""form""><div class=""card-body""><div id=""List_SLA""></div>
+
+                            <div style=""background-color: rgba(251,157,5,.08); height: 40px; display: flex;align-items: center; margin-bottom: 10px; margin-top: 10px;""><span class=""menu-icon""><i class=""ki-duotone ki-receipt-square fs-2qx text-warning mx-2 my-2 ""><i class=""path1""></i>
+                                        <i class=""path2""></i></i></span>
+                                <p style=""color: #fb9d05;margin: 10px;"">آدرس IP شما برای پیگیریهای بعدی در سیستم ما ذخیره میشود. (<span id=""ip-address""></span>) آدرس کنونی شما میباشد.</p></div></div></form></div></div></div></div></div>");
+        }
+        #pragma warning restore 1998
+        /// <summary>
+        /// Because firstRender is not tested, the list script runs after every render, not just
+        /// once.
+        /// </summary>
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            await JS.InvokeVoidAsync("RenderItems");
+            // Called after RenderItems completes, and never called if RenderItems throws.
+            await JS.InvokeVoidAsync("List_sla");
+        }
+        [global::Microsoft.AspNetCore.Components.InjectAttribute] private IJSRuntime JS { get; set; }
+    }
+}
+#pragma warning restore 1591
