@@ -42,7 +42,7 @@ namespace Starterkit
                 __builder2.AddAttribute(16, "Layout", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Type>(typeof(Layout.SystemLayout)));
                 __builder2.AddAttribute(17, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) =>
                 {
-                    __builder3.OpenComponent<Starterkit.Pages.Error.PageNotFound>(18);
+                    __builder3.OpenComponent<GarnoDor.Pages.Error.PageNotFound>(18);
                     __builder3.CloseComponent();
                 }
                 ));

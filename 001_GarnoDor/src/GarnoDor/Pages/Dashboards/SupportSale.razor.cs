@@ -11,6 +11,7 @@ namespace GarnoDor.Pages.Dashboards
     /// The route is declared with an attribute because the component is a plain class with no
     /// .razor file.
     /// </summary>
+    [Route("/")]
     [Route("/SupportSale")]
     public class SupportSale : ComponentBase
     {
@@ -227,7 +228,7 @@ namespace GarnoDor.Pages.Dashboards
             string ipNotice =
                 "<div style=\"background-color: rgba(251,157,5,.08); height: 40px; display: flex;align-items: center; margin-bottom: 10px; margin-top: 10px;\">" +
                 "<span class=\"menu-icon\"><i class=\"ki-duotone ki-receipt-square fs-2qx text-warning mx-2 my-2 \"><i class=\"path1\"></i>\r\n<i class=\"path2\"></i></i></span>\r\n" +
-                "<p style=\"color: #fb9d05;margin: 10px;\">آدرس IP شما برای پیگیریهای بعدی در سیستم ما ذخیره میشود. (::) آدرس کنونی شما میباشد.</p></div>";
+                "<p style=\"color: #fb9d05;margin: 10px;\">آدرس IP شما برای پیگیریهای بعدی در سیستم ما ذخیره میشود. (<span id=\"ip-address\"></span>) آدرس کنونی شما میباشد.</p></div>";
 
             // The order of concatenation is the order on the page. The closing tail balances the
             // openings: one div for card-body, then the form, then five divs for flex, container,

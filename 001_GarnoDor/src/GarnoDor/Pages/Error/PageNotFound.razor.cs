@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
-using GarnoDor._norrotor.libs;
+using Starterkit._norrotor.libs;
 
 namespace GarnoDor.Pages.Error;
 

@@ -1,5 +1,5 @@
 using Microsoft.AspNetCore.Components;
-using GarnoDor._norrotor.libs;
+using Starterkit._norrotor.libs;
 
 namespace GarnoDor.Pages.Error;
 

@@ -9,7 +9,6 @@ using Starterkit.Shared.Partials.Modals.CreateApp;
 using Starterkit.Shared.Partials.Modals.CreateCampaign;
 using Starterkit.Shared.Partials.Modals.CreateProject;
 using Starterkit.Shared.Partials.Modals.UsersSearch;
-using Starterkit._templates;
 using Starterkit._norrotor.libs;
 
 namespace Starterkit.Shared.Partials

@@ -9,7 +9,6 @@ namespace GarnoDor.Pages.settings.Ticket
     using Microsoft.AspNetCore.Components.Web;
     using Microsoft.JSInterop;
     using GarnoDor;
-    using GarnoDor.Shared;
 
     [Microsoft.AspNetCore.Components.RouteAttribute("/NewSLA")]
     public partial class NewSLA : Microsoft.AspNetCore.Components.ComponentBase

@@ -9,7 +9,6 @@ namespace GarnoDor.Pages.settings.Ticket
     using Microsoft.AspNetCore.Components.Web;
     using Microsoft.JSInterop;
     using GarnoDor;
-    using GarnoDor.Shared;
 
     [Microsoft.AspNetCore.Components.RouteAttribute("/TicketTemplates")]
     public partial class TicketTemplates : Microsoft.AspNetCore.Components.ComponentBase

@@ -4,16 +4,12 @@ using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Http.Extensions;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
-using GarnoDor.Data;
-using GarnoDor._norrotor;
 using GarnoDor;
-using GarnoDor._norrotor.libs;
+using Starterkit._norrotor.libs;
 //<AssemblyImports>
 using GarnoDor;
-using GarnoDor._metronic._partials._layout.header.search;
-using GarnoDor.Shared.Partials.Menus;
-using GarnoDor.Shared.Partials.ThemeMode;
-using GarnoDor._metronic._partials._layout.header;
+using Starterkit.Shared.Partials.Menus;
+using Starterkit.Shared.Partials.ThemeMode;
 //</AssemblyImports>
 
 //<NameSpace>
@@ -53,7 +49,7 @@ public class _Navbar : ComponentBase
         builder.OpenElement(2, "div");
         builder.AddAttribute(3, "class", "app-navbar-item align-items-stretch ms-1 ms-md-3");
         // The search dropdown is a child component with no parameters.
-        builder.OpenComponent<Search._Dropdown>(4);
+        builder.OpenComponent<SidebarLayout.Search._Dropdown>(4);
         builder.CloseComponent();
         builder.CloseElement();
         builder.AddMarkupContent(5, Separator);
@@ -127,7 +123,7 @@ public class _Navbar : ComponentBase
         {
             builder.OpenElement(47, "div");
             builder.AddAttribute(48, "class", ItemClass);
-            builder.OpenComponent<GarnoDor.Shared.Partials.ThemeMode._Main>(49);
+            builder.OpenComponent<Starterkit.Shared.Partials.ThemeMode._Main>(49);
             // The ThemeMode _Main component receives button and icon classes by parameter name.
             // These strings must match its parameter names exactly.
             builder.AddAttribute(50, "ToggleBtnClass", "btn btn-icon btn-custom btn-icon-muted btn-active-light btn-active-color-primary w-35px h-35px w-md-40px h-md-40px");

@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
-using GarnoDor._norrotor.libs;
-using GarnoDor.Shared.Partials.Menus;
-using GarnoDor.Shared.Partials.ThemeMode;
+using Starterkit._norrotor.libs;
+using Starterkit.Shared.Partials.Menus;
+using Starterkit.Shared.Partials.ThemeMode;
 using Layout.Partials.SidebarLayout.Search;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
@@ -17,7 +17,7 @@ namespace Layout.Partials.SidebarLayout.Header
 	public class _Navbar : ComponentBase 
 	{
 		[Inject] IJSRuntime JS { get; set; }
-		[Inject] GarnoDor._norrotor.libs.IKTTheme KTTheme { get; set; }
+		[Inject] Starterkit._norrotor.libs.IKTTheme KTTheme { get; set; }
 
 		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{

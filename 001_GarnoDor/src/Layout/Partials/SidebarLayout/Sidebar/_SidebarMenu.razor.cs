@@ -8,6 +8,6 @@ namespace Layout.Partials.SidebarLayout.Sidebar
         /// <summary>
         /// Razor markup casts GetIcon's returned string to MarkupString, so it renders unescaped.
         /// </summary>
-        [Inject] private GarnoDor._norrotor.libs.IKTTheme KTTheme { get; set; } = default!;
+        [Inject] private Starterkit._norrotor.libs.IKTTheme KTTheme { get; set; } = default!;
     }
 }

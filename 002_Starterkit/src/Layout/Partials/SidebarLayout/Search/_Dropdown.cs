@@ -51,7 +51,7 @@ __builder.OpenElement(347, "div");
 		// The form, results, main and empty views share one wrapper. The search script switches
 		// between them by toggling d-none, so only one should show at a time.
 		__builder.AddAttribute(350, "data-kt-search-element", "wrapper");
-__builder.OpenComponent<global::Layout.Partials.HeaderLayout.Search.Partials._FormDropdown>(615);
+__builder.OpenComponent<global::Layout.Partials.SidebarLayout.Search.Partials._FormDropdown>(615);
 __builder.CloseComponent();
 		__builder.AddMarkupContent(622, "\r\n\t\t\t");
 __builder.OpenComponent<global::Layout.Partials.HeaderLayout.Search.Partials._Results>(665);
@@ -60,14 +60,14 @@ __builder.CloseComponent();
 __builder.OpenComponent<global::Layout.Partials.HeaderLayout.Search.Partials._Main>(681);
 __builder.CloseComponent();
 		__builder.AddMarkupContent(688, "\r\n\t\t\t");
-__builder.OpenComponent<global::Layout.Partials.HeaderLayout.Search.Partials._Empty>(697);
+__builder.OpenComponent<global::Layout.Partials.SidebarLayout.Search.Partials._Empty>(697);
 __builder.CloseComponent();
 		
 		__builder.CloseElement();
 __builder.AddMarkupContent(941, "\r\n\t\t\r\n\t\t");
 // The advanced options and preferences forms sit outside the wrapper, so showing them replaces the
 // whole wrapper view rather than one child.
-__builder.OpenComponent<global::Layout.Partials.HeaderLayout.Search.Partials._AdvancedOptions>(955);
+__builder.OpenComponent<global::Layout.Partials.SidebarLayout.Search.Partials._AdvancedOptions>(955);
 __builder.CloseComponent();
 		__builder.AddMarkupContent(962, "\r\n\t\t");
 __builder.OpenComponent<global::Layout.Partials.HeaderLayout.Search.Partials._Preferences>(969);

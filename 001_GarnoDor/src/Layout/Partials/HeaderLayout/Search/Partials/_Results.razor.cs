@@ -4,13 +4,10 @@ using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Http.Extensions;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
-using GarnoDor.Data;
-using GarnoDor._norrotor;
 using GarnoDor;
-using GarnoDor._norrotor.libs;
+using Starterkit._norrotor.libs;
 //<AssemblyImports>
 using GarnoDor;
-using GarnoDor._metronic._partials._layout.header.search;
 //</AssemblyImports>
 
 //<NameSpace>

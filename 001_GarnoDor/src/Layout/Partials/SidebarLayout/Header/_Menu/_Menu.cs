@@ -14,7 +14,7 @@ namespace Layout.Partials.SidebarLayout.Header._Menu
         /// initializer only silences the nullable warning. If IKTTheme is not registered, the
         /// component fails when it is created, not here.
         /// </summary>
-        [Microsoft.AspNetCore.Components.InjectAttribute] private global::GarnoDor._norrotor.libs.IKTTheme KTTheme { get; set; } = null!;
+        [Microsoft.AspNetCore.Components.InjectAttribute] private global::Starterkit._norrotor.libs.IKTTheme KTTheme { get; set; } = null!;
         /// <summary>
         /// Each numeric first argument is a Blazor sequence number. The diffing algorithm uses
         /// these numbers to match frames between renders. They must stay unique and ascending in

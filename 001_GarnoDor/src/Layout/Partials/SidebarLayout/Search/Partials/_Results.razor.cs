@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
-using GarnoDor._norrotor.libs;
+using Starterkit._norrotor.libs;
 
 
 namespace Layout.Partials.SidebarLayout.Search.Partials
@@ -11,7 +11,7 @@ namespace Layout.Partials.SidebarLayout.Search.Partials
 	/// </summary>
 	public class _Results : ComponentBase 
 	{
-		[Inject] GarnoDor._norrotor.libs.IKTTheme KTTheme { get; set; }
+		[Inject] Starterkit._norrotor.libs.IKTTheme KTTheme { get; set; }
 
 		/// <summary>
 		/// Sequence numbers are hard-coded and must stay unique and ascending within this method,

@@ -1,0 +1,34 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Starterkit._norrotor.libs;
+
+namespace Starterkit.Shared.Partials.Drawers
+{
+    /// <summary>
+    /// Activity drawer, opened by #kt_activities_toggle and closed by #kt_activities_close
+    /// through the theme's drawer script.
+    /// </summary>
+    public class _ActivityDrawer : ComponentBase
+    {
+        [Inject] private IKTTheme KTTheme { get; set; } = default!;
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenElement(0, "div");
+            builder.AddAttribute(1, "id", "kt_activities");
+            builder.AddAttribute(2, "class", "bg-body");
+            builder.AddAttribute(3, "data-kt-drawer", "true");
+            builder.AddAttribute(4, "data-kt-drawer-name", "activities");
+            builder.AddAttribute(5, "data-kt-drawer-activate", "true");
+            builder.AddAttribute(6, "data-kt-drawer-overlay", "true");
+            builder.AddAttribute(7, "data-kt-drawer-width", "{default:'300px', 'lg': '500px'}");
+            builder.AddAttribute(8, "data-kt-drawer-direction", "end");
+            builder.AddAttribute(9, "data-kt-drawer-toggle", "#kt_activities_toggle");
+            builder.AddAttribute(10, "data-kt-drawer-close", "#kt_activities_close");
+            builder.AddMarkupContent(11, "<div class=\"card shadow-none border-0 rounded-0\"><div class=\"card-header\"><h3 class=\"card-title fw-bold text-gray-900\">فعالیت ها</h3>" +
+                $"<div class=\"card-toolbar\"><button type=\"button\" class=\"btn btn-sm btn-icon btn-active-light-primary\" id=\"kt_activities_close\">{KTTheme.GetIcon("cross", "fs-1")}</button></div></div>" +
+                "<div class=\"card-body\"><a href=\"List_Tickets\" class=\"btn btn-light-primary w-100\">لیست تیکت ها</a></div></div>");
+            builder.CloseElement();
+        }
+    }
+}
