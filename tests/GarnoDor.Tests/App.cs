@@ -1,0 +1,56 @@
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Playwright;
+
+namespace GarnoDor.Tests;
+
+/// <summary>
+/// The program on Kestrel with its data in a temporary folder, and one headless Chromium.
+/// </summary>
+public class App : WebApplicationFactory<Program>, IAsyncLifetime
+{
+    public string DataPath { get; } = Directory.CreateTempSubdirectory("garnodor").FullName;
+    public string Url { get; private set; } = "";
+    private IPlaywright playwright = null!;
+    private IBrowser browser = null!;
+
+    protected override void ConfigureWebHost(IWebHostBuilder builder) => builder.UseSetting("DataPath", DataPath);
+
+    public async Task InitializeAsync()
+    {
+        UseKestrel(0);
+        StartServer();
+        Url = Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>()!.Addresses.First();
+        playwright = await Playwright.CreateAsync();
+        browser = await playwright.Chromium.LaunchAsync(new()
+        {
+            ExecutablePath = "/usr/bin/chromium",
+            Headless = true,
+            Args = ["--no-sandbox", "--disable-gpu", "--disable-background-networking", "--disable-component-update", "--disable-sync", "--no-first-run"],
+        });
+    }
+
+    /// <summary>
+    /// Opens a route once its page script has run (RenderItems fills #DateToday or #Help).
+    /// </summary>
+    public async Task<IPage> Open(string route)
+    {
+        var page = await browser.NewPageAsync(new() { BaseURL = Url, ViewportSize = new() { Width = 1400, Height = 900 } });
+        await page.GotoAsync(route);
+        await page.WaitForFunctionAsync("() => window.Blazor && document.querySelector('#DateToday:not(:empty), #Help:not(:empty), #kt_app_root')");
+        return page;
+    }
+
+    async Task IAsyncLifetime.DisposeAsync()
+    {
+        await browser.DisposeAsync();
+        playwright.Dispose();
+        await base.DisposeAsync();
+    }
+}
+
+[CollectionDefinition("app")]
+public class AppCollection : ICollectionFixture<App>;
