@@ -52,5 +52,14 @@ public class App : WebApplicationFactory<Program>, IAsyncLifetime
     }
 }
 
+public static class Slots
+{
+    /// <summary>
+    /// Types into the DevExtreme editor that a page script built in a slot.
+    /// </summary>
+    public static Task Type(this IPage page, string slot, string value) =>
+        page.FillAsync($"#{slot} input.dx-texteditor-input, #{slot} textarea", value);
+}
+
 [CollectionDefinition("app")]
 public class AppCollection : ICollectionFixture<App>;

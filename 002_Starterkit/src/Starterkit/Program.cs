@@ -1,3 +1,5 @@
+using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
 using Microsoft.Extensions.FileProviders;
 using Starterkit._norrotor.libs;
 
@@ -20,5 +22,52 @@ app.UseStaticFiles(new StaticFileOptions { FileProvider = new PhysicalFileProvid
 app.UseRouting();
 app.MapBlazorHub();
 app.MapGet("/api/ip", (HttpContext context) => context.Connection.RemoteIpAddress?.ToString());
+
+// The page scripts' server side: one JSON file of records per list in the DataPath folder.
+var dataPath = Path.GetFullPath(app.Configuration["DataPath"] ?? "data", app.Environment.ContentRootPath);
+Directory.CreateDirectory(Path.Combine(dataPath, "files"));
+var gate = new object();
+string ListFile(string list) => Path.Combine(dataPath, list + ".json");
+JsonArray Read(string list) => File.Exists(ListFile(list)) ? JsonNode.Parse(File.ReadAllText(ListFile(list))).AsArray() : new JsonArray();
+bool Refused(string list) => !Regex.IsMatch(list, "^[A-Za-z0-9_]+$");
+
+app.MapGet("/api/{list}", (string list) =>
+{
+    if (Refused(list)) return Results.BadRequest();
+    lock (gate) return Results.Text(Read(list).ToJsonString(), "application/json");
+});
+app.MapPost("/api/{list}", (string list, JsonObject record) =>
+{
+    if (Refused(list)) return Results.BadRequest();
+    record["id"] = Guid.NewGuid().ToString("N");
+    lock (gate)
+    {
+        var records = Read(list);
+        records.Add(record);
+        File.WriteAllText(ListFile(list), records.ToJsonString());
+    }
+    return Results.Text(record.ToJsonString(), "application/json");
+});
+app.MapDelete("/api/{list}/{id}", (string list, string id) =>
+{
+    if (Refused(list)) return Results.BadRequest();
+    lock (gate)
+    {
+        var records = Read(list);
+        var record = records.FirstOrDefault(r => r["id"]?.ToString() == id);
+        if (record is null) return Results.NotFound();
+        records.Remove(record);
+        File.WriteAllText(ListFile(list), records.ToJsonString());
+    }
+    return Results.NoContent();
+});
+app.MapPost("/api/files", async (HttpRequest request) =>
+{
+    var file = (await request.ReadFormAsync()).Files.FirstOrDefault();
+    if (file is null) return Results.BadRequest();
+    var name = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName);
+    await using (var stored = File.Create(Path.Combine(dataPath, "files", name))) await file.CopyToAsync(stored);
+    return Results.Text(name);
+});
 app.MapFallbackToPage("/_Host");
 app.Run();
