@@ -28,7 +28,6 @@
             sub.classList.remove('show');
             const trigger = sub.parentElement.querySelector(':scope > [data-kt-menu-trigger]') || sub.parentElement;
             trigger.classList.remove('show');
-            sub.previousElementSibling && sub.previousElementSibling.classList.remove('show');
         });
     }
 
@@ -64,7 +63,8 @@
         const trigger = target.closest('[data-kt-menu-trigger]');
         const sub = trigger && subOf(trigger);
         if (!sub || sub.contains(target)) {
-            if (!target.closest('.menu-sub-dropdown, .menu-sub-lg-dropdown')) closeDropdowns();
+            // Outside any dropdown, or on a link that leaves it, open dropdowns close.
+            if (!target.closest('.menu-sub-dropdown, .menu-sub-lg-dropdown') || target.closest('a[href]:not([href="#"])')) closeDropdowns();
             return;
         }
         if (trigger.tagName === 'A') event.preventDefault();
@@ -72,6 +72,9 @@
         closeDropdowns(trigger);
         trigger.classList.toggle('show', open);
         sub.classList.toggle('show', open);
+        // A side menu with no room on its side opens on the other one.
+        const box = sub.getBoundingClientRect();
+        sub.classList.toggle('menu-flip', open && (box.left < 0 || box.right > window.innerWidth));
     });
 
     window.addEventListener('scroll', () => {
