@@ -29,6 +29,7 @@ Directory.CreateDirectory(Path.Combine(dataPath, "files"));
 var gate = new object();
 string ListFile(string list) => Path.Combine(dataPath, list + ".json");
 JsonArray Read(string list) => File.Exists(ListFile(list)) ? JsonNode.Parse(File.ReadAllText(ListFile(list))).AsArray() : new JsonArray();
+void Write(string list, JsonArray records) => File.WriteAllText(ListFile(list), records.ToJsonString());
 bool Refused(string list) => !Regex.IsMatch(list, "^[A-Za-z0-9_]+$");
 
 app.MapGet("/api/{list}", (string list) =>
@@ -44,7 +45,7 @@ app.MapPost("/api/{list}", (string list, JsonObject record) =>
     {
         var records = Read(list);
         records.Add(record);
-        File.WriteAllText(ListFile(list), records.ToJsonString());
+        Write(list, records);
     }
     return Results.Text(record.ToJsonString(), "application/json");
 });
@@ -57,7 +58,7 @@ app.MapDelete("/api/{list}/{id}", (string list, string id) =>
         var record = records.FirstOrDefault(r => r["id"]?.ToString() == id);
         if (record is null) return Results.NotFound();
         records.Remove(record);
-        File.WriteAllText(ListFile(list), records.ToJsonString());
+        Write(list, records);
     }
     return Results.NoContent();
 });
