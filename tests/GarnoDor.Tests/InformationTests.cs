@@ -23,6 +23,7 @@ public class InformationTests(App app)
     [InlineData("/Information/List_Samat", "Title_NewSamat", "List_Samats")]
     [InlineData("/Information/List_Ostan", "dropdown_Ostan", "List_Ostans")]
     [InlineData("/Information/List_Shahr", "Title_Shahr", "List_Shahrs")]
+    [InlineData("/CustomerEvents", "Title", "List_CustomerEvents")]
     public async Task FormSavesTwoRecordsThatShowInItsList(string route, string title, string list)
     {
         var page = await app.Open(route);
@@ -38,6 +39,7 @@ public class InformationTests(App app)
     [Theory]
     [InlineData("/Information/List_Namaindgan", "List_Namaindgans")]
     [InlineData("/Information/List_SendGroupmessages", "List_SendGroupmessagess")]
+    [InlineData("/List_KarmandHai_Moshtari", "List_KarmandHai_Moshtaris")]
     public async Task GridAddsRowsThatAreKept(string route, string list)
     {
         var page = await app.Open(route);

@@ -1,6 +1,6 @@
 // Page scripts of Pages/Information (base data): each names its list, its slots' labels and its grid.
 
-const departments = () => select('دپارتمان', 'departments', 'Title_Department');
+const departments = options => select('دپارتمان', 'departments', 'Title_Department', options);
 
 function List_departments() {
     page('departments', 'List_departments', {
@@ -14,14 +14,17 @@ function List_departments() {
     }, 'Title_Department');
 }
 
+// Ticket categories, also listed and added on the ticket settings pages.
+const ticketCategory = {
+    dropdown_department: departments(),
+    radiogroup_ticket: 'وضعیت',
+    Title_ticket: 'عنوان دسته بندی',
+    colorbox_ticket: 'رنگ',
+    Tozihat_ticket: 'توضیحات'
+};
+
 function List_ticket() {
-    page('ticket_categories', 'List_tickets', {
-        dropdown_department: departments(),
-        radiogroup_ticket: 'وضعیت',
-        Title_ticket: 'عنوان دسته بندی',
-        colorbox_ticket: 'رنگ',
-        Tozihat_ticket: 'توضیحات'
-    }, 'Title_ticket');
+    page('ticket_categories', 'List_tickets', ticketCategory, 'Title_ticket');
 }
 
 function List_NoeDarkhast() {

@@ -31,6 +31,7 @@ string ListFile(string list) => Path.Combine(dataPath, list + ".json");
 JsonArray Read(string list) => File.Exists(ListFile(list)) ? JsonNode.Parse(File.ReadAllText(ListFile(list))).AsArray() : new JsonArray();
 void Write(string list, JsonArray records) => File.WriteAllText(ListFile(list), records.ToJsonString());
 bool Refused(string list) => !Regex.IsMatch(list, "^[A-Za-z0-9_]+$");
+JsonNode Find(JsonArray records, string id) => records.FirstOrDefault(r => r["id"]?.ToString() == id);
 
 app.MapGet("/api/{list}", (string list) =>
 {
@@ -49,13 +50,27 @@ app.MapPost("/api/{list}", (string list, JsonObject record) =>
     }
     return Results.Text(record.ToJsonString(), "application/json");
 });
+// Sets the given fields of one record (a grid that edits its rows).
+app.MapPut("/api/{list}/{id}", (string list, string id, JsonObject values) =>
+{
+    if (Refused(list)) return Results.BadRequest();
+    lock (gate)
+    {
+        var records = Read(list);
+        var record = Find(records, id);
+        if (record is null) return Results.NotFound();
+        foreach (var (name, value) in values.ToList()) record[name] = value?.DeepClone();
+        Write(list, records);
+        return Results.Text(record.ToJsonString(), "application/json");
+    }
+});
 app.MapDelete("/api/{list}/{id}", (string list, string id) =>
 {
     if (Refused(list)) return Results.BadRequest();
     lock (gate)
     {
         var records = Read(list);
-        var record = records.FirstOrDefault(r => r["id"]?.ToString() == id);
+        var record = Find(records, id);
         if (record is null) return Results.NotFound();
         records.Remove(record);
         Write(list, records);

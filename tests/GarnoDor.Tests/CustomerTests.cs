@@ -1,0 +1,41 @@
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
+using static Microsoft.Playwright.Assertions;
+
+namespace GarnoDor.Tests;
+
+[Collection("app")]
+public class CustomerTests(App app)
+{
+    [Fact]
+    public async Task NewCustomerWithProvinceShowsOnCustomerList()
+    {
+        var province = "استان" + Guid.NewGuid().ToString("N")[..6];
+        await app.CreateClient().PostAsJsonAsync("/api/provinces", new JsonObject { ["dropdown_Ostan"] = province });
+        var page = await app.Open("/New_MoshtariNorvomex");
+        var name = "مشتری" + Guid.NewGuid().ToString("N")[..6];
+        await page.Type("NameFamily", name);
+        await page.ClickAsync("#Ostan .dx-dropdowneditor-button");
+        await page.ClickAsync($".dx-list-item >> text={province}");
+        await page.ClickAsync("#Save");
+        await Expect(page.Locator(".dx-toast-message")).ToHaveTextAsync("ذخیره شد");
+        await page.ClickAsync("#exit");
+
+        await Expect(page).ToHaveURLAsync(new Regex("/List_MoshtrianNorvomex$"));
+        await Expect(page.Locator("#List_MoshtrianArghams .dx-data-row", new() { HasText = name })).ToContainTextAsync(province);
+    }
+
+    [Fact]
+    public async Task NewLevelIsSavedAndExitLeadsToLevels()
+    {
+        var page = await app.Open("/NewLevel");
+        var title = "سطح" + Guid.NewGuid().ToString("N")[..6];
+        await page.Type("Title", title);
+        await page.ClickAsync("#Save");
+        await Expect(page.Locator(".dx-toast-message")).ToHaveTextAsync("ذخیره شد");
+        Assert.Contains(await app.CreateClient().GetFromJsonAsync<JsonArray>("/api/customer_levels"), level => (string)level!["Title"] == title);
+        await page.ClickAsync("#exit");
+        await Expect(page).ToHaveURLAsync(new Regex("/CustomerLevel$"));
+    }
+}
