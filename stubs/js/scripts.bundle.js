@@ -1,6 +1,6 @@
 // Stand-in for the admin theme's own script bundle (a commercial template that no registry
-// serves): it does what the markup's data-kt-* attributes ask for menus, drawers, scroll-top and
-// theme mode. Handlers are delegated from the document, so markup that Blazor renders later works too.
+// serves): it does what the markup's data-kt-* attributes ask for menus, drawers, steppers,
+// scroll-top and theme mode. Handlers are delegated from the document, so markup that Blazor renders later works too.
 (function () {
     const breakpoints = { sm: 576, md: 768, lg: 992, xl: 1200, xxl: 1400 };
 
@@ -48,6 +48,21 @@
         }
 
         if (target.closest('[data-kt-scrolltop]')) window.scrollTo({ top: 0, behavior: 'smooth' });
+
+        // A stepper's previous/next make the step before or after current; the stylesheet shows the
+        // buttons that fit that step.
+        const step = target.closest('[data-kt-stepper-action="next"], [data-kt-stepper-action="previous"]');
+        const stepper = step && step.closest('.stepper');
+        if (stepper) {
+            const contents = stepper.querySelectorAll('[data-kt-stepper-element="content"]');
+            const now = Array.from(contents).findIndex(content => content.classList.contains('current'));
+            const to = Math.max(0, Math.min(contents.length - 1, now + (step.getAttribute('data-kt-stepper-action') === 'next' ? 1 : -1)));
+            stepper.querySelectorAll('[data-kt-stepper-element="nav"]').forEach((nav, i) => {
+                nav.classList.toggle('current', i === to);
+                nav.classList.toggle('completed', i < to);
+            });
+            contents.forEach((content, i) => content.classList.toggle('current', i === to));
+        }
 
         document.querySelectorAll('[data-kt-drawer]').forEach(drawer => {
             const toggle = drawer.getAttribute('data-kt-drawer-toggle');

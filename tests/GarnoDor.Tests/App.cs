@@ -59,6 +59,17 @@ public static class Slots
     /// </summary>
     public static Task Type(this IPage page, string slot, string value) =>
         page.FillAsync($"#{slot} input.dx-texteditor-input, #{slot} textarea", value);
+
+    /// <summary>
+    /// Picks an item in the select box that a page script built in a slot.
+    /// </summary>
+    public static async Task Choose(this IPage page, string slot, string item)
+    {
+        await page.ClickAsync($"[id='{slot}'] .dx-dropdowneditor-button");
+        await page.ClickAsync($".dx-list-item:visible >> text={item}");
+    }
+
+    public static string Unique(string name) => name + Guid.NewGuid().ToString("N")[..6];
 }
 
 [CollectionDefinition("app")]

@@ -1,6 +1,7 @@
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
+using static GarnoDor.Tests.Slots;
 using static Microsoft.Playwright.Assertions;
 
 namespace GarnoDor.Tests;
@@ -11,13 +12,12 @@ public class CustomerTests(App app)
     [Fact]
     public async Task NewCustomerWithProvinceShowsOnCustomerList()
     {
-        var province = "استان" + Guid.NewGuid().ToString("N")[..6];
+        var province = Unique("استان");
         await app.CreateClient().PostAsJsonAsync("/api/provinces", new JsonObject { ["dropdown_Ostan"] = province });
         var page = await app.Open("/New_MoshtariNorvomex");
-        var name = "مشتری" + Guid.NewGuid().ToString("N")[..6];
+        var name = Unique("مشتری");
         await page.Type("NameFamily", name);
-        await page.ClickAsync("#Ostan .dx-dropdowneditor-button");
-        await page.ClickAsync($".dx-list-item >> text={province}");
+        await page.Choose("Ostan", province);
         await page.ClickAsync("#Save");
         await Expect(page.Locator(".dx-toast-message")).ToHaveTextAsync("ذخیره شد");
         await page.ClickAsync("#exit");
@@ -30,7 +30,7 @@ public class CustomerTests(App app)
     public async Task NewLevelIsSavedAndExitLeadsToLevels()
     {
         var page = await app.Open("/NewLevel");
-        var title = "سطح" + Guid.NewGuid().ToString("N")[..6];
+        var title = Unique("سطح");
         await page.Type("Title", title);
         await page.ClickAsync("#Save");
         await Expect(page.Locator(".dx-toast-message")).ToHaveTextAsync("ذخیره شد");

@@ -3,6 +3,7 @@ using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Playwright;
+using static GarnoDor.Tests.Slots;
 using static Microsoft.Playwright.Assertions;
 
 namespace GarnoDor.Tests;
@@ -10,8 +11,6 @@ namespace GarnoDor.Tests;
 [Collection("app")]
 public class InformationTests(App app)
 {
-    private static string Unique(string name) => name + Guid.NewGuid().ToString("N")[..6];
-
     private async Task<int> Count(string list) => (await app.CreateClient().GetFromJsonAsync<JsonArray>("/api/" + list))!.Count;
 
     [Theory]
@@ -108,8 +107,7 @@ public class InformationTests(App app)
         await Expect(page.Locator("#List_Ostans .dx-data-row", new() { HasText = province })).ToHaveCountAsync(1);
 
         page = await app.Open("/Information/List_Shahr");
-        await page.ClickAsync("#dropdown_Ostan .dx-dropdowneditor-button");
-        await page.ClickAsync($".dx-list-item >> text={province}");
+        await page.Choose("dropdown_Ostan", province);
         await page.Type("Title_Shahr", "شهر");
         await page.ClickAsync("#Save");
         await Expect(page.Locator("#List_Shahrs .dx-data-row", new() { HasText = province })).ToHaveCountAsync(1);

@@ -184,7 +184,7 @@ function form(list, fields, required, options) {
 
 // The grid columns for a form's slots.
 function columnsOf(fields) {
-    return Object.entries(fields).filter(([id]) => !/Password|file-uploader/.test(id))
+    return Object.entries(fields).filter(([id]) => !/Password|file-uploader|html-editor/.test(id))
         .map(([id, spec]) => ({ dataField: id, caption: Array.isArray(spec) ? spec[0] : spec }));
 }
 
