@@ -23,6 +23,7 @@ public class InformationTests(App app)
     [InlineData("/Information/List_Ostan", "dropdown_Ostan", "List_Ostans")]
     [InlineData("/Information/List_Shahr", "Title_Shahr", "List_Shahrs")]
     [InlineData("/CustomerEvents", "Title", "List_CustomerEvents")]
+    [InlineData("/ArchiveUpDate", "Title_ticket", "ArchiveUpDate")]
     public async Task FormSavesTwoRecordsThatShowInItsList(string route, string title, string list)
     {
         var page = await app.Open(route);
@@ -39,6 +40,8 @@ public class InformationTests(App app)
     [InlineData("/Information/List_Namaindgan", "List_Namaindgans")]
     [InlineData("/Information/List_SendGroupmessages", "List_SendGroupmessagess")]
     [InlineData("/List_KarmandHai_Moshtari", "List_KarmandHai_Moshtaris")]
+    [InlineData("/BankNumber", "BankNumbers")]
+    [InlineData("/List_ModiratFactorHaeMoshtarii", "List_ModiratFactorHaeMoshtarii")]
     public async Task GridAddsRowsThatAreKept(string route, string list)
     {
         var page = await app.Open(route);
