@@ -16,6 +16,7 @@ public class App : WebApplicationFactory<Program>, IAsyncLifetime
     public string Url { get; private set; } = "";
     private IPlaywright playwright = null!;
     private IBrowser browser = null!;
+    private IPage? opened;
 
     protected override void ConfigureWebHost(IWebHostBuilder builder) => builder.UseSetting("DataPath", DataPath);
 
@@ -34,11 +35,13 @@ public class App : WebApplicationFactory<Program>, IAsyncLifetime
     }
 
     /// <summary>
-    /// Opens a route once its page script has run (RenderItems fills #DateToday or #Help).
+    /// Opens a route once its page script has run (RenderItems fills #DateToday or #Help), and
+    /// closes the page opened before, so that the tests' circuits don't pile up.
     /// </summary>
     public async Task<IPage> Open(string route)
     {
-        var page = await browser.NewPageAsync(new() { BaseURL = Url, ViewportSize = new() { Width = 1400, Height = 900 } });
+        if (opened is not null) await opened.CloseAsync();
+        var page = opened = await browser.NewPageAsync(new() { BaseURL = Url, ViewportSize = new() { Width = 1400, Height = 900 } });
         await page.GotoAsync(route);
         await page.WaitForFunctionAsync("() => window.Blazor && document.querySelector('#DateToday:not(:empty), #Help:not(:empty), #kt_app_root')");
         return page;

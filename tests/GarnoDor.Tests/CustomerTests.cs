@@ -1,9 +1,3 @@
-using System.Net.Http.Json;
-using System.Text.Json.Nodes;
-using System.Text.RegularExpressions;
-using static GarnoDor.Tests.Slots;
-using static Microsoft.Playwright.Assertions;
-
 namespace GarnoDor.Tests;
 
 [Collection("app")]

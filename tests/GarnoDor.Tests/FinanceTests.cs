@@ -1,7 +1,3 @@
-using System.Text.RegularExpressions;
-using static GarnoDor.Tests.Slots;
-using static Microsoft.Playwright.Assertions;
-
 namespace GarnoDor.Tests;
 
 [Collection("app")]

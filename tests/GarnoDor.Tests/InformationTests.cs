@@ -1,10 +1,5 @@
 using System.Net;
-using System.Net.Http.Json;
-using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Hosting;
-using Microsoft.Playwright;
-using static GarnoDor.Tests.Slots;
-using static Microsoft.Playwright.Assertions;
 
 namespace GarnoDor.Tests;
 

@@ -1,10 +1,7 @@
 using System.Text.Json;
-using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Playwright;
 using Starterkit._norrotor.libs;
-using static Microsoft.Playwright.Assertions;
 
 namespace GarnoDor.Tests;
 
