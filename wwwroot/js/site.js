@@ -153,6 +153,7 @@ function form(list, fields, required, options) {
         const record = saved[saved.length - 1];
         if (!record) return;
         editors.filter(e => e.key in record).forEach(e => e.id === 'file-uploader' ? $(e.instance.element()).data('stored', record[e.key]) : e.instance.option('value', record[e.key]));
+        $('.dropzone .dz-preview').remove();
         zones().forEach(({ zone, key }) => (zone.stored = record[key] || []).forEach(name => {
             const file = { name: name, size: 0 };
             zone.dropzone.emit('addedfile', file);
