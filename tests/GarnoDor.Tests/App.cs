@@ -16,7 +16,7 @@ public class App : WebApplicationFactory<Program>, IAsyncLifetime
     public string Url { get; private set; } = "";
     private IPlaywright playwright = null!;
     private IBrowser browser = null!;
-    private IPage? opened;
+    private IPage opened;
 
     protected override void ConfigureWebHost(IWebHostBuilder builder) => builder.UseSetting("DataPath", DataPath);
 
