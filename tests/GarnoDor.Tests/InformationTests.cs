@@ -61,7 +61,7 @@ public class InformationTests(App app)
         await page.ClickAsync("#Save");
         await Expect(page.Locator(".dx-toast-message")).ToHaveTextAsync("ذخیره شد");
 
-        page = await app.Open("/Information/List_Karmandan");
+        await page.ClickAsync(".breadcrumb a >> text=لیست کارمندان");
         await Expect(page.Locator("#List_Karmandans .dx-data-row", new() { HasText = name })).ToHaveCountAsync(1);
         var saved = (await app.CreateClient().GetFromJsonAsync<JsonArray>("/api/staff"))!.Single(r => (string)r!["NameFamily"] == name)!;
         Assert.True(File.Exists(Path.Combine(app.DataPath, "files", (string)saved["file-uploader"]!)));

@@ -42,21 +42,31 @@ public class SettingsTests(App app)
     }
 
     [Fact]
-    public async Task NoticeMethodIsEditedInPlaceAndKnowledgeBaseBuildsItsWidgets()
+    public async Task NoticeMethodIsEditedInPlaceAndKnowledgeBaseKeepsItsSettings()
     {
         var (before, after) = (Unique("رویداد"), Unique("رویداد"));
         await app.CreateClient().PostAsJsonAsync("/api/employee_notices", new JsonObject { ["Title"] = before });
         var page = await app.Open("/Notices");
         await page.Locator("#List_employeeNotices .dx-data-row", new() { HasText = before }).Locator(".dx-link-edit").ClickAsync();
         await page.FillAsync("#List_employeeNotices .dx-edit-row input.dx-texteditor-input >> nth=0", after);
-        await page.RunAndWaitForResponseAsync(() => page.ClickAsync("#List_employeeNotices .dx-link-save"), "**/api/employee_notices/*");
+        await page.RunAndWaitForResponseAsync(() => page.ClickAsync("#Top a[href='Test']"), "**/api/employee_notices/*");
+        await Expect(page).ToHaveURLAsync(new Regex("/Notices$"));
         await page.ReloadAsync();
         await Expect(page.Locator("#List_employeeNotices .dx-data-row", new() { HasText = after })).ToHaveCountAsync(1);
         await Expect(page.Locator("#List_employeeNotices .dx-data-row", new() { HasText = before })).ToHaveCountAsync(0);
 
         page = await app.Open("/KnowledgeBaseSettings");
-        await Expect(page.Locator(".html-editor .ql-editor")).ToHaveCountAsync(1);
-        await Expect(page.Locator("#colorbox.dx-colorbox")).ToHaveCountAsync(1);
+        await page.CheckAsync("#flexSwitchDefault");
+        await page.FillAsync(".html-editor .ql-editor", after);
+        await page.RunAndWaitForResponseAsync(() => page.SetInputFilesAsync("#file-uploader input[type=file]",
+            new FilePayload { Name = "guide.pdf", MimeType = "application/pdf", Buffer = [37, 80, 68, 70] }), "**/api/files");
+        await page.ClickAsync("#Top a[href='Test']");
+        await Expect(page.Locator(".dx-toast-message")).ToHaveTextAsync("ذخیره شد");
+        await page.ReloadAsync();
+        await Expect(page).ToHaveURLAsync(new Regex("/KnowledgeBaseSettings$"));
+        await Expect(page.Locator("#flexSwitchDefault")).ToBeCheckedAsync();
+        await Expect(page.Locator(".html-editor .ql-editor")).ToHaveTextAsync(after);
+        await Expect(page.Locator("#file-uploader .dx-fileuploader-file-name")).ToHaveTextAsync(new Regex(@"\.pdf$"));
     }
 
     [Fact]

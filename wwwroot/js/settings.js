@@ -2,10 +2,10 @@
 
 const check = label => [label, { widget: 'dxCheckBox' }];
 
-// A page of settings, a list of one: it opens on the last saved values, Save keeps new ones, and
-// exit goes back to /Settings.
-function settings(list, fields, required) {
-    form(list, fields, required, { last: true, exit: 'Settings' });
+// A page of settings, a list of one: it opens on the last saved values, Save (or the button named)
+// keeps new ones, and exit goes back to /Settings.
+function settings(list, fields, required, button) {
+    form(list, fields, required, { last: true, exit: 'Settings', button: button });
 }
 
 function SecuritySettings() {
@@ -64,14 +64,23 @@ function generalnoticesettings() {
     });
 }
 
-// /Notices: the notice methods in a grid per tab, edited in place; /KnowledgeBaseSettings: its widgets.
+// /Notices: the notice methods in a grid per tab, edited in place; its "ثبت اطلاعات" button saves
+// the rows still in edit. /KnowledgeBaseSettings: its settings, which that button keeps.
 function notices() {
+    const button = '#Top a[href="Test"]';
+    if (!$('#List_employeeNotices').length) return settings('knowledge_base_settings', {
+        flexSwitchDefault: 'وضعیت نمایش پایگاه دانش',
+        colorbox: 'رنگ',
+        'html-editor': 'متن پایگاه دانش',
+        'file-uploader': 'بارگذاری فایل'
+    }, undefined, button);
     const columns = () => [{ dataField: 'Title', caption: 'رویداد' }, { dataField: 'Email', caption: 'ایمیل', dataType: 'boolean' }, { dataField: 'SMS', caption: 'پیامک', dataType: 'boolean' }];
     grid('List_employeeNotices', 'employee_notices', columns(), { adds: true, edits: true });
     grid('List_customerNotices', 'customer_notices', columns(), { adds: true, edits: true });
-    editor('colorbox', 'رنگ');
-    editor('html-editor', 'متن پایگاه دانش');
-    editor('file-uploader', 'بارگذاری فایل');
+    $(button).off('click.form').on('click.form', e => {
+        e.preventDefault();
+        $('#List_employeeNotices, #List_customerNotices').each((i, slot) => $(slot).dxDataGrid('instance').saveEditData());
+    });
 }
 
 const service = {

@@ -133,7 +133,8 @@ function zones() {
 // RePassword repeats Password) and then posts the values to the list. A spec's `name` option names
 // the record field of its slot. options: saved(record) runs after a save; last makes the form a
 // list of one, which opens on the last record (running saved on it too) and keeps its values;
-// exit names the page that exit goes back to; button is the save button, if not #Save; record()
+// exit names the page that exit goes back to; button is the save button, if not #Save (a link
+// stays on the page); record()
 // gives values that no slot holds.
 function form(list, fields, required, options) {
     options = options || {};
@@ -152,7 +153,7 @@ function form(list, fields, required, options) {
     if (options.last) $.getJSON('/api/' + list).then(saved => {
         const record = saved[saved.length - 1];
         if (!record) return;
-        editors.filter(e => e.key in record).forEach(e => e.id === 'file-uploader' ? $(e.instance.element()).data('stored', record[e.key]) : e.instance.option('value', record[e.key]));
+        editors.filter(e => e.key in record).forEach(e => e.id === 'file-uploader' ? $(e.instance.element()).data('stored', record[e.key]) && e.instance.option('value', [{ name: record[e.key] }]) : e.instance.option('value', record[e.key]));
         $('.dropzone .dz-preview').remove();
         zones().forEach(({ zone, key }) => (zone.stored = record[key] || []).forEach(name => {
             const file = { name: name, size: 0 };
@@ -179,7 +180,7 @@ function form(list, fields, required, options) {
             if (options.saved) options.saved(record);
         });
     };
-    if (options.button) button.off('click.form').on('click.form', save);
+    if (options.button) button.off('click.form').on('click.form', e => { e.preventDefault(); save(); });
     else button.dxButton({ text: 'ذخیره', type: 'success', onClick: save });
 }
 

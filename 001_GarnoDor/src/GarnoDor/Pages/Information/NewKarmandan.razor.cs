@@ -30,14 +30,13 @@ public class NewKarmandan : ComponentBase
         """;
 
     /// <summary>
-    /// "List_Karmandan" has no leading slash, so the browser resolves it against the current path,
-    /// "/Information/".
+    /// The href is relative to the host page's base, "/", as the sidebar's links are.
     /// </summary>
     private const string Breadcrumb = """
         <div class="page-title d-flex flex-column justify-content-center flex-wrap me-3 margin-top">
             <ul class="breadcrumb text-muted fs-6 fw-semibold">
                 <li class="breadcrumb-item text-dark"><a href="/" class="text-muted text-color">داشبورد</a></li>
-                <li class="breadcrumb-item text-dark"><a href="List_Karmandan" class="text-muted text-color">لیست کارمندان</a></li>
+                <li class="breadcrumb-item text-dark"><a href="Information/List_Karmandan" class="text-muted text-color">لیست کارمندان</a></li>
                 <li class="breadcrumb-item text-dark">کارمند جدید</li>
             </ul>
         </div>
