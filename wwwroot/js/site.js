@@ -153,7 +153,10 @@ function form(list, fields, required, options) {
     if (options.last) $.getJSON('/api/' + list).then(saved => {
         const record = saved[saved.length - 1];
         if (!record) return;
-        editors.filter(e => e.key in record).forEach(e => e.id === 'file-uploader' ? $(e.instance.element()).data('stored', record[e.key]) && e.instance.option('value', [{ name: record[e.key] }]) : e.instance.option('value', record[e.key]));
+        editors.filter(e => e.key in record).forEach(e => {
+            if (e.id === 'file-uploader') $(e.instance.element()).data('stored', record[e.key]);
+            e.instance.option('value', e.id === 'file-uploader' ? [{ name: record[e.key] }] : record[e.key]);
+        });
         $('.dropzone .dz-preview').remove();
         zones().forEach(({ zone, key }) => (zone.stored = record[key] || []).forEach(name => {
             const file = { name: name, size: 0 };
