@@ -42,8 +42,9 @@ public class InformationTests(App app)
         var page = await app.Open(route);
         var value = Unique("ردیف");
         await page.ClickAsync($"#{list} .dx-datagrid-addrow-button");
+        await Expect(page.Locator($"#{list} .dx-edit-row input >> nth=0")).ToBeFocusedAsync();
         await page.Keyboard.TypeAsync(value);
-        await page.ClickAsync($"#{list} .dx-link-save");
+        await page.RunAndWaitForResponseAsync(() => page.ClickAsync($"#{list} .dx-link-save"), r => r.Request.Method == "POST");
         await page.ReloadAsync();
         await Expect(page.Locator($"#{list} .dx-data-row", new() { HasText = value })).ToHaveCountAsync(1);
     }
