@@ -41,6 +41,7 @@ public class InformationTests(App app)
     {
         var page = await app.Open(route);
         var value = Unique("ردیف");
+        await page.WaitForLoadStateAsync(LoadState.NetworkIdle);
         await page.ClickAsync($"#{list} .dx-datagrid-addrow-button");
         await Expect(page.Locator($"#{list} .dx-edit-row input >> nth=0")).ToBeFocusedAsync();
         await page.Keyboard.TypeAsync(value);
