@@ -58,6 +58,13 @@ public class StartTests(App app)
         await Expect(item.Locator(".item-content")).ToBeVisibleAsync();
         await item.ClickAsync();
         await Expect(item.Locator(".item-content")).ToBeHiddenAsync();
+
+        foreach (var route in new[] { "/SoalatMotadavalAmozshii", "/SoalatMotadavalSoftWare" })
+        {
+            var renewal = (await app.Open(route)).Locator(".accordion-item", new() { HasText = "تمدید کنم" });
+            await renewal.ClickAsync();
+            await Expect(renewal.Locator(".item-answer a")).ToHaveAttributeAsync("href", "/SupportSale");
+        }
     }
 
     [Fact]

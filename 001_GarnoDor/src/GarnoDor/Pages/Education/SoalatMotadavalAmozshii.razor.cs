@@ -53,7 +53,7 @@ public class SoalatMotadavalAmozshii : ComponentBase
     private const string CardFooter = "</div></form></div></div></div></div></div>";
 
     /// <summary>
-    /// Used as the answer for two entries, so editing it changes both.
+    /// The answer to the entry on joining the company.
     /// </summary>
     private const string ResumeAnswer =
         "جهت ارسال رزومه خود می\u200Cتوانید از صفحه فرصت های شغلی دفترینو اقدام نمایید. رزومه شما بررسی و در صورت نیاز با شما تماس گرفته خواهد شد.";
@@ -73,7 +73,7 @@ public class SoalatMotadavalAmozshii : ComponentBase
         ("نرم\u200Cافزار دفترینو بر چه سیستم\u200C عامل\u200Cهایی نصب می\u200Cشود؟",
          "دفترینو نرم\u200Cافزاری تحت ویندوز است که بر نسخه\u200Cهای زیر نصب می\u200Cشود: Windows 2000, Windows XP , Windows Vista, Windows Server 2003, Windows 8, Windows 8.1, Windows 10"),
         ("می\u200Cخواهم قرارداد پشتیبانی و خدمات پس از فروش نرم\u200Cافزار دفترینو را تمدید کنم. از چه طریقی می\u200Cتوانم اقدام کنم؟",
-         ResumeAnswer),
+         "جهت تمدید قرارداد پشتیبانی می\u200Cتوانید از صفحه <a href=\"/SupportSale\">خرید پشتیبانی</a> اقدام نمایید یا با واحد فروش به شماره ۰۲۱-۵۵۵۵۰۱۰۰ تماس حاصل فرمایید."),
         ("گارانتی پشتیبانی و خدمات پس از فروش برای نرم\u200Cافزار حسابداری شامل چه بازه\u200C زمانی و چه خدماتی می\u200Cشود؟",
          "پس از اینکه نرم\u200Cافزار دفترینو را برای اولین بار نصب کردید، به مدت یکسال دسترسی رایگان برای پشتیبانی تلفنی( ۹:۰۰ الی ۱۷:۰۰ در طول هفته ) و خدمات باشگاه مشتریان( دسترسی به پرسش\u200Cهای پر تکرار، گزارش\u200Cهای تکمیلی، چت آنلاین با کارشناسان) دارید."),
         ("سی دی نصب برنامه دفترینو خراب است باز نمیشود یا گم شده است. راهکار چیست؟",
