@@ -6,7 +6,7 @@ using Starterkit._norrotor.libs;
 var builder = WebApplication.CreateBuilder(args);
 builder.WebHost.UseStaticWebAssets();
 builder.Configuration.AddJsonFile("themesettings.json").AddJsonFile("icons.json");
-builder.Services.AddRazorPages(options => options.RootDirectory = "/002_Starterkit/src/Starterkit/Pages");
+builder.Services.AddRazorPages(options => options.RootDirectory = "/Starterkit/Pages");
 builder.Services.AddServerSideBlazor();
 builder.Services.AddSingleton<IKTTheme, KTTheme>();
 
