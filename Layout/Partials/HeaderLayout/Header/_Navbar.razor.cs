@@ -7,7 +7,6 @@ using Microsoft.Extensions.Logging;
 using GarnoDor;
 using Starterkit._norrotor.libs;
 //<AssemblyImports>
-using GarnoDor;
 using Starterkit.Shared.Partials.Menus;
 using Starterkit.Shared.Partials.ThemeMode;
 //</AssemblyImports>

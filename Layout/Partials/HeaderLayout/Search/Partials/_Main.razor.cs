@@ -6,9 +6,6 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using GarnoDor;
 using Starterkit._norrotor.libs;
-//<AssemblyImports>
-using GarnoDor;
-//</AssemblyImports>
 
 //<NameSpace>
 namespace Layout.Partials.HeaderLayout.Search.Partials;
