@@ -42,7 +42,6 @@ namespace GarnoDor.Pages.settings.Ticket
                                                 <i class=""path2""></i></i></span>
                                         <p style=""color: #fb9d05;margin: 10px;"">آدرس IP شما برای پیگیریهای بعدی در سیستم ما ذخیره میشود. (<span id=""ip-address""></span>) آدرس کنونی شما میباشد.</p></div></div></form></div></div></div></div></div></div>");
         }
-        #pragma warning restore 1998
         /// <summary>
         /// Runs on every render because firstRender goes unchecked, so the script calls are made
         /// again each time.
@@ -57,4 +56,3 @@ namespace GarnoDor.Pages.settings.Ticket
         [global::Microsoft.AspNetCore.Components.InjectAttribute] private IJSRuntime JS { get; set; }
     }
 }
-#pragma warning restore 1591

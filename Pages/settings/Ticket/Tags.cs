@@ -38,7 +38,6 @@ namespace GarnoDor.Pages.settings.Ticket
                                         <i class=""path2""></i></i></span>
                                 <p style=""color: #fb9d05;margin: 10px;"">آدرس IP شما برای پیگیریهای بعدی در سیستم ما ذخیره میشود. (<span id=""ip-address""></span>) آدرس کنونی شما میباشد.</p></div></div></form></div></div></div></div></div>");
         }
-        #pragma warning restore 1998
         /// <summary>
         /// Re-runs both scripts after every render, since the firstRender flag is ignored.
         /// </summary>
@@ -51,4 +50,3 @@ namespace GarnoDor.Pages.settings.Ticket
         [global::Microsoft.AspNetCore.Components.InjectAttribute] private IJSRuntime JS { get; set; }
     }
 }
-#pragma warning restore 1591
