@@ -134,8 +134,7 @@ function zones() {
 // the record field of its slot. options: saved(record) runs after a save; last makes the form a
 // list of one, which opens on the last record (running saved on it too) and keeps its values;
 // exit names the page that exit goes back to; button is the save button, if not #Save (a link
-// stays on the page); record()
-// gives values that no slot holds.
+// stays on the page); record() gives values that no slot holds.
 function form(list, fields, required, options) {
     options = options || {};
     const button = $(options.button || '#Save');
